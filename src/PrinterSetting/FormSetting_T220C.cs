@@ -314,6 +314,7 @@ namespace BRITETO.PrinterSetting
 
          if (!printer.IsPortOpen)
          {
+            intSettingCount = 0;
             MessageBox.Show(ResourceMine.connectFailure);
             return;
          }
@@ -685,6 +686,7 @@ namespace BRITETO.PrinterSetting
          // tabControl1
          // 
          resources.ApplyResources(this.tabControl1, "tabControl1");
+         this.tabControl1.ImageList = new System.Windows.Forms.ImageList(); //Mono 设置 TabPage.ImageKey 时需要 ImageList
          this.tabControl1.Controls.Add(this.tabPage1);
          this.tabControl1.Controls.Add(this.tabPage3);
          this.tabControl1.Name = "tabControl1";
