@@ -96,9 +96,13 @@ namespace BRITETO.Printer
         {
             foreach (KeyValuePair<byte, string> page in codeTable)
             {
-                if (name != "" ? page.Value == name : page.Key.ToString() == index)
+                if (name != "" && page.Value == name)
                 {
-                    return name != "" ? page.Key.ToString() : page.Value;
+                    return page.Key.ToString();
+                }
+                if (name == "" && page.Key.ToString() == index)
+                {
+                    return page.Value;
                 }
             }
             return "";
