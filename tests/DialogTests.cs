@@ -1,5 +1,7 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Net;
+using System.Reflection;
 using System.Net.Sockets;
 using System.Text;
 using System.Windows.Forms;
@@ -175,6 +177,51 @@ namespace BRITETO.Tests
             {
                 silent.Stop();
             }
+        }
+
+        private static bool Takes(TextBox box, char key)
+        {
+            KeyPressEventArgs e = new KeyPressEventArgs(key);
+            typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { e });
+            return !e.Handled;
+        }
+
+        [Fact]
+        public void BoxesTakeOnlyTheirCharactersAndHoldTheirRanges()
+        {
+            FormSetting_T220C form = Open();
+            string[] lengths = { "txtMinLabelLength", "txtMaxLabelLength", "txtLengthBetweenMark" };
+            foreach (string name in lengths.Concat(new[] { "txtStandBy", "txtPowerDown", "txtPassword" }))
+            {
+                Assert.False(Takes(Get<TextBox>(form, name), 'a'), name);
+                Assert.True(Takes(Get<TextBox>(form, name), '7'), name);
+            }
+            Assert.False(Takes(Get<TextBox>(form, "txtBluetoothName"), ' '));
+            Assert.True(Takes(Get<TextBox>(form, "txtBluetoothName"), '#'));
+
+            foreach (string name in lengths)
+            {
+                Get<TextBox>(form, name).Text = "501";
+                Assert.Equal("500", Get<TextBox>(form, name).Text);
+                Get<TextBox>(form, name).Text = "";
+                Assert.Equal("0", Get<TextBox>(form, name).Text);
+            }
+            TextBox standBy = Get<TextBox>(form, "txtStandBy");
+            TextBox powerDown = Get<TextBox>(form, "txtPowerDown");
+            standBy.Text = "10000";
+            powerDown.Text = "10000";
+            Assert.Equal(new[] { "9999", "9999" }, new[] { standBy.Text, powerDown.Text });
+            standBy.Text = "9";
+            powerDown.Text = "";
+            Assert.Equal(new[] { "10", "0" }, new[] { standBy.Text, powerDown.Text });
+        }
+
+        [Fact]
+        public void CloseClosesTheDialog()
+        {
+            FormSetting_T220C form = Open();
+            Get<Button>(form, "btnClose").PerformClick();
+            Assert.True(form.IsDisposed);
         }
 
         [Fact]
