@@ -94,10 +94,17 @@ namespace BRITETO.Printer
             return value == null ? "" : Encoding.Default.GetString(value, 0, Math.Min(length, value.Length));
         }
 
-        public bool GetVal(byte area, byte key, ref byte val)
+        // The value of the key when the printer gives exactly size bytes, else null.
+        private byte[] ReadFixed(byte area, byte key, int size)
         {
             byte[] value = Exchange(CMD_Read, area, key, new byte[0]);
-            if (value == null || value.Length != 1)
+            return value != null && value.Length == size ? value : null;
+        }
+
+        public bool GetVal(byte area, byte key, ref byte val)
+        {
+            byte[] value = ReadFixed(area, key, 1);
+            if (value == null)
             {
                 return false;
             }
@@ -107,8 +114,8 @@ namespace BRITETO.Printer
 
         public bool GetVal(byte area, byte key, ref Int16 val)
         {
-            byte[] value = Exchange(CMD_Read, area, key, new byte[0]);
-            if (value == null || value.Length != 2)
+            byte[] value = ReadFixed(area, key, 2);
+            if (value == null)
             {
                 return false;
             }
@@ -118,8 +125,8 @@ namespace BRITETO.Printer
 
         public bool GetVal(byte area, byte key, ref int val)
         {
-            byte[] value = Exchange(CMD_Read, area, key, new byte[0]);
-            if (value == null || value.Length != 4)
+            byte[] value = ReadFixed(area, key, 4);
+            if (value == null)
             {
                 return false;
             }
