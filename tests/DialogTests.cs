@@ -195,6 +195,7 @@ namespace BRITETO.Tests
             {
                 Assert.False(Takes(Get<TextBox>(form, name), 'a'), name);
                 Assert.True(Takes(Get<TextBox>(form, name), '7'), name);
+                Assert.False(Takes(Get<TextBox>(form, name), '.'), name);
             }
             Assert.False(Takes(Get<TextBox>(form, "txtBluetoothName"), ' '));
             Assert.True(Takes(Get<TextBox>(form, "txtBluetoothName"), '#'));
@@ -214,6 +215,19 @@ namespace BRITETO.Tests
             standBy.Text = "9";
             powerDown.Text = "";
             Assert.Equal(new[] { "10", "0" }, new[] { standBy.Text, powerDown.Text });
+
+            // While the user types in the standby box its minimum waits until the box loses focus.
+            Get<TabControl>(form, "tabControl1").SelectedIndex = 1;
+            Assert.True(standBy.Focus());
+            standBy.Text = "3";
+            Assert.Equal("3", standBy.Text);
+            standBy.Text = "30";
+            powerDown.Focus();
+            Assert.Equal("30", standBy.Text);
+            standBy.Focus();
+            standBy.Text = "5";
+            powerDown.Focus();
+            Assert.Equal("10", standBy.Text);
         }
 
         [Fact]
@@ -239,6 +253,12 @@ namespace BRITETO.Tests
                 ResourceMine.PaperTypeBlackMark_LB, ResourceMine.PaperTypeBlackMark_Mid, ResourceMine.PaperTypeBlackMark_LF,
                 ResourceMine.PaperTypeBlackMark_RF,
             }, Items(Open("X58"), "cmbPaperType"));
+
+            FormSetting_T220C form = Open("E200");
+            Get<ComboBox>(form, "cmbPaperType").Text = ResourceMine.PaperTypeLabel;
+            Assert.Equal(new[] { ResourceMine.SettingsSuccess }, Write(form));
+            Assert.Equal(new byte[] { 2 }, Stub.Areas[1][Command_Key.PARA_paper_mode]);
+            Assert.Equal(ResourceMine.PaperTypeLabel, Get<ComboBox>(Open("E200"), "cmbPaperType").Text);
         }
     }
 }

@@ -157,59 +157,65 @@ namespace BRITETO.PrinterSetting
             return;
          }
 
-         if (p0p1p2p3 == GlobalConstVar.Area_0_Factory)
+         try
          {
-            pg.DoActive(PrinterGDS.DO_unlock_para);
-         }
+            if (p0p1p2p3 == GlobalConstVar.Area_0_Factory)
+            {
+               pg.DoActive(PrinterGDS.DO_unlock_para);
+            }
 
-         //蓝牙名称
-         txtBluetoothName.Text     = ck.GetVal(p0p1p2p3, Command_Key.PARA_bt_name,   8);//器具名
-         //配对密码
-         txtPassword.Text = ck.GetVal(p0p1p2p3, Command_Key.PARA_bt_pwd, 4);
+            //蓝牙名称
+            txtBluetoothName.Text     = ck.GetVal(p0p1p2p3, Command_Key.PARA_bt_name,   8);//器具名
+            //配对密码
+            txtPassword.Text = ck.GetVal(p0p1p2p3, Command_Key.PARA_bt_pwd, 4);
 
-         //是否配对时输入密码
-         ck.GetVal(p0p1p2p3, Command_Key.PARA_bt_need_pwd, ref bytTemp);
-         chkImportPassword.Checked = (bytTemp == 0 ? false : true);
+            //是否配对时输入密码
+            ck.GetVal(p0p1p2p3, Command_Key.PARA_bt_need_pwd, ref bytTemp);
+            chkImportPassword.Checked = (bytTemp == 0 ? false : true);
        
-         //语言模式
-         ck.GetVal(p0p1p2p3, Command_Key.PARA_chinese_mode, ref bytTemp);
-         if (bytTemp >= 0 && bytTemp <= 1)
-         {
-            cmbLanguageMode.SelectedIndex = bytTemp;
+            //语言模式
+            ck.GetVal(p0p1p2p3, Command_Key.PARA_chinese_mode, ref bytTemp);
+            if (bytTemp >= 0 && bytTemp <= 1)
+            {
+               cmbLanguageMode.SelectedIndex = bytTemp;
+            }
+         
+            //代码页
+            ck.GetVal(p0p1p2p3, Command_Key.PARA_character_code_page, ref bytTemp);
+            cmbCodepage.Text = printer.GetCodeTableIndex("", bytTemp.ToString());//代码页
+         
+            //休眠等待时间
+            ck.GetVal(p0p1p2p3, Command_Key.PARA_suspend_time,ref intTemp );
+            txtStandBy.Text = intTemp.ToString();
+         
+            //关机等待时间                                         
+            ck.GetVal(p0p1p2p3, Command_Key.PARA_power_off_time, ref intTemp);
+            txtPowerDown.Text = intTemp.ToString();
+         
+            //打印浓度
+            ck.GetVal(p0p1p2p3, Command_Key.PARA_print_density, ref bytTemp);         
+            this.cmbPrintDensity.SelectedIndex = bytTemp;
+            //纸张类型
+            ck.GetVal(p0p1p2p3, Command_Key.PARA_paper_mode, ref bytTemp); 
+            if (bytTemp == 0) 
+   	      {
+               this.cmbPaperType.SelectedIndex = 0;
+   	      }
+            else if (bytTemp == 2)
+            {
+               this.cmbPaperType.SelectedIndex = cmbPaperType.Items.IndexOf(ResourceMine.PaperTypeLabel);
+            }
+            //打印起返始位
+            ck.GetVal(p0p1p2p3, Command_Key.PARA_position_to_print, ref intTemp16);
          }
-         
-         //代码页
-         ck.GetVal(p0p1p2p3, Command_Key.PARA_character_code_page, ref bytTemp);
-         cmbCodepage.Text = printer.GetCodeTableIndex("", bytTemp.ToString());//代码页
-         
-         //休眠等待时间
-         ck.GetVal(p0p1p2p3, Command_Key.PARA_suspend_time,ref intTemp );
-         txtStandBy.Text = intTemp.ToString();
-         
-         //关机等待时间                                         
-         ck.GetVal(p0p1p2p3, Command_Key.PARA_power_off_time, ref intTemp);
-         txtPowerDown.Text = intTemp.ToString();
-         
-         //打印浓度
-         ck.GetVal(p0p1p2p3, Command_Key.PARA_print_density, ref bytTemp);         
-         this.cmbPrintDensity.SelectedIndex = bytTemp;
-         //纸张类型
-         ck.GetVal(p0p1p2p3, Command_Key.PARA_paper_mode, ref bytTemp); 
-         if (bytTemp == 0) 
-	      {
-            this.cmbPaperType.SelectedIndex = 0;
-	      }
-         else if (bytTemp == 2)
+         finally
          {
-            this.cmbPaperType.SelectedIndex = 1;
+            if (IsOpenPort)
+            {
+               printer.ClosePort();
+               IsOpenPort = false;
+            }
          }
-         //打印起返始位
-         ck.GetVal(p0p1p2p3, Command_Key.PARA_position_to_print, ref intTemp16);
-			if (IsOpenPort)
-			{
-				printer.ClosePort();
-				IsOpenPort = false;
-			}
       }
 
       private void SplitSetting()
@@ -392,11 +398,11 @@ namespace BRITETO.PrinterSetting
             }
 
             //纸张类型
-            if (isSuccess && cmbPaperType.SelectedIndex >= 0 && cmbPaperType.SelectedIndex <= 1)
+            if (isSuccess && (cmbPaperType.SelectedIndex == 0 || cmbPaperType.Text == ResourceMine.PaperTypeLabel))
             {
                isSuccess = false;
                tipStr = GlobalCmnVar.GetTempLangStr("[纸张类型]设置失败");
-               if (cmbPaperType.SelectedIndex == 1)
+               if (cmbPaperType.Text == ResourceMine.PaperTypeLabel)
                {
                   bytTemp = 2;
                }
@@ -511,7 +517,7 @@ namespace BRITETO.PrinterSetting
 
       private void CheckImportNumber(object sender, KeyPressEventArgs e)
       {
-         if (((e.KeyChar < '0') || (e.KeyChar > '9')) && (e.KeyChar != '.') && (e.KeyChar != '\b'))
+         if (((e.KeyChar < '0') || (e.KeyChar > '9')) && (e.KeyChar != '\b'))
          {
             e.Handled = true;
          }
@@ -562,7 +568,7 @@ namespace BRITETO.PrinterSetting
             {
                txtStandBy.Text = "9999";
             }
-            if (int.Parse(txtStandBy.Text.Trim()) < 10)
+            if (!txtStandBy.Focused && int.Parse(txtStandBy.Text.Trim()) < 10)
             {
                txtStandBy.Text = "10";
             }
@@ -934,6 +940,7 @@ namespace BRITETO.PrinterSetting
          this.txtStandBy.Name = "txtStandBy";
          this.txtStandBy.UseWaitCursor = true;
          this.txtStandBy.TextChanged += new System.EventHandler(this.CheckValue);
+         this.txtStandBy.LostFocus += new System.EventHandler(this.CheckValue);
          this.txtStandBy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CheckImportNumber);
          // 
          // label20
