@@ -21,7 +21,7 @@ namespace BRITETO.PrinterSetting
       private byte p0p1p2p3 = 1; //打印机参数位置
       private byte[] dataReceived = new byte[512];
       private byte[] bytTemp = new byte[256];
-      private int DDDDLLLL = 512;
+      private int dataLength = 512;
       private int languagePosition;
 
       private System.ComponentModel.IContainer components = null;
@@ -508,7 +508,7 @@ namespace BRITETO.PrinterSetting
       private int CreateCKSum()
       {
          int _ret = 0;
-         for (int i = 0; i < DDDDLLLL - 2; i++)
+         for (int i = 0; i < dataLength - 2; i++)
          {
             _ret = _ret + dataReceived[i];
          }
