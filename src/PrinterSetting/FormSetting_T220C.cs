@@ -596,7 +596,7 @@ namespace BRITETO.PrinterSetting
          }
       }
       
-      private void CheckImportNumber1(object sender, KeyPressEventArgs e)
+      private void CheckImportPassword(object sender, KeyPressEventArgs e)
       {
          if (((e.KeyChar < '0') || (e.KeyChar > '9')) && (e.KeyChar != '\b'))
          {
@@ -730,7 +730,7 @@ namespace BRITETO.PrinterSetting
          // 
          resources.ApplyResources(this.txtPassword, "txtPassword");
          this.txtPassword.Name = "txtPassword";
-         this.txtPassword.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CheckImportNumber1);
+         this.txtPassword.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CheckImportPassword);
          // 
          // label7
          // 
