@@ -86,7 +86,7 @@ namespace BRITETO.PrinterSetting
             ck = new Command_Key(print);
          }
          
-         p0p1p2p3 = (byte)(GlobalConst.IsFactory ? 0 : 1);
+         p0p1p2p3 = (byte)(GlobalConst.IsFactory ? GlobalConstVar.Area_0_Factory : 1);
       }
 	
       private void btnClose_Click(object sender, System.EventArgs e)
