@@ -149,7 +149,7 @@ namespace BRITETO.Printer
         /// </summary>
         public bool MY_NewSetVal_String(byte area, byte key, string text, bool isUnicode, byte length)
         {
-            string value = text.Substring(0, Math.Min((int)length, text.Length));
+            string value = text.Substring(0, Math.Min(length, text.Length));
             byte[] bytes = isUnicode ? Encoding.Unicode.GetBytes(value) : Encoding.Default.GetBytes(value);
             return Exchange(CMD_Write, area, key, bytes) != null;
         }
